@@ -56,9 +56,8 @@ namespace ShineTables.Forms
 
         private void UpdateView()
         {
-            // The title uses the text after the last backslash, so only backslash-separated paths
-            // are shortened.
-            var path = Temp.Default.Path.Split('\\');
+            // The title uses the text after the last backslash or slash: the file name.
+            var path = Temp.Default.Path.Split('\\', '/');
             this.Text = "Shine Table Editor: " + path[path.Length - 1];
 
             // Tabs and Grids are cleared together; GetActiveDataGrid relies on Grids holding only
@@ -87,11 +86,23 @@ namespace ShineTables.Forms
 
                 grid.MultiSelect = true;
                 grid.AllowUserToOrderColumns = true;
+                grid.KeyDown += this.GridKeyDown;
                 this.Grids.Add(grid);
                 dgrid.Dock = DockStyle.Fill;
 
                 this.tabs.TabPages[table.Name].Controls.Add(grid);
                 this.DoubleBuffered = true;
+            }
+        }
+
+        private void GridKeyDown(object sender, KeyEventArgs e)
+        {
+            // Ctrl+C puts the selected cells on the clipboard as ClipboardCopyMode says; Mono's
+            // DataGridView has no such key of its own.
+            var grid = (DataGridView)sender;
+            if (e.Control && e.KeyCode == Keys.C && grid.SelectedCells.Count > 0)
+            {
+                Clipboard.SetDataObject(grid.GetClipboardContent());
             }
         }
 
@@ -180,7 +191,7 @@ namespace ShineTables.Forms
         /// Returns the grid whose parent is the selected tab, and throws when none matches, for
         /// example with no file open.
         /// </summary>
-        private DataGridView GetActiveDataGrid(DataGridView activated)
+        internal DataGridView GetActiveDataGrid(DataGridView activated)
         {
             foreach (var view in this.Grids.Where(view => ReferenceEquals(view.Parent, this.tabs.SelectedTab)))
             {
