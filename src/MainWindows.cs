@@ -114,23 +114,27 @@ namespace ShineTables.Forms
                 Temp.Default.Path = d.FileName;
                 this.Open();
             }
+
+            d.Dispose();
         }
 
         private void PasteClick(object sender, EventArgs e)
         {
             DataGridView gridView = null;
             gridView = this.GetActiveDataGrid(gridView);
-            var copyPasteText = Clipboard.GetText();
+            var copyPasteText = Clipboard.GetText().Replace("\r\n", "\n");
 
-            // Tabs and newlines both split, so several pasted rows become one flat list of cells.
+            // Tabs and line ends (\n or \r\n) both split, so several pasted rows become one flat
+            // list of cells.
             var list = copyPasteText.Split(new[] { '\t', '\n' });
             var table = (DataTable)gridView.DataSource;
 
-            if (list.Length == table.NewRow().ItemArray.Length)
+            if (list.Length == table.NewRow().ItemArray.Length
+                || (list.Length == table.NewRow().ItemArray.Length + 1 && (list[0].ToLower() == "#record" || list[0].ToLower() == "#recordin")))
             {
                 var row = table.NewRow();
                 // A leading #record or #recordin marker (any case) is dropped, and the remaining
-                // values fill all but the last column.
+                // values fill the columns in order.
                 if (list[0].ToLower() == "#record" || list[0].ToLower() == "#recordin")
                 {
                     var temp = new string[list.Length - 1];
@@ -232,6 +236,7 @@ namespace ShineTables.Forms
             var massedit = new MassEdit { Owner = this };
             var sf = massedit;
             sf.ShowDialog();
+            sf.Dispose();
         }
 
         private void MainWindowsDragEnter(object sender, DragEventArgs e)

@@ -46,13 +46,14 @@ namespace ShineTables.Tests
             var main = Sample.Open(Sample.Write());
             var table = (DataTable)main.Grids[0].DataSource;
 
-            Clipboard.SetText("4\tBow\t70\n5\tAxe\t90");
+            Clipboard.SetText("4\tBow\t70\r\n5\tAxe\t90");
             Sample.Click(main, "Edit", "Paste");
-            Clipboard.SetText("#Record\t6\tCap");
+            Clipboard.SetText("#Record\t6\tCap\t50");
             Sample.Click(main, "Edit", "Paste");
 
+            Assert.Equal(new object[] { "4", "Bow", "70" }, table.Rows[3].ItemArray);
             Assert.Equal(new object[] { "5", "Axe", "90" }, table.Rows[4].ItemArray);
-            Assert.Equal(new object[] { "6", "Cap", DBNull.Value }, table.Rows[5].ItemArray);
+            Assert.Equal(new object[] { "6", "Cap", "50" }, table.Rows[5].ItemArray);
             Clipboard.SetText("7\tHat");
             var error = Assert.Throws<Exception>(() => Sample.Click(main, "Edit", "Paste"));
             Assert.Equal("Invalid clipboard data!", error.Message);
