@@ -78,17 +78,16 @@ namespace ShineTables.Forms
                                    Location = this.tabs.ClientRectangle.Location
                                };
 
-                var dgrid = grid;
                 var size = this.tabs.ClientSize;
                 size.Width -= 10;
                 size.Height -= 25;
-                dgrid.Size = size;
+                grid.Size = size;
 
                 grid.MultiSelect = true;
                 grid.AllowUserToOrderColumns = true;
                 grid.KeyDown += this.GridKeyDown;
                 this.Grids.Add(grid);
-                dgrid.Dock = DockStyle.Fill;
+                grid.Dock = DockStyle.Fill;
 
                 this.tabs.TabPages[table.Name].Controls.Add(grid);
                 this.DoubleBuffered = true;
@@ -120,8 +119,7 @@ namespace ShineTables.Forms
 
         private void PasteClick(object sender, EventArgs e)
         {
-            DataGridView gridView = null;
-            gridView = this.GetActiveDataGrid(gridView);
+            var gridView = this.GetActiveDataGrid(null);
             var copyPasteText = Clipboard.GetText().Replace("\r\n", "\n");
 
             // Tabs and line ends (\n or \r\n) both split, so several pasted rows become one flat
@@ -227,16 +225,14 @@ namespace ShineTables.Forms
         {
             // Search opens modeless with this form as owner, while MassEdit below is modal.
             var search = new Search(this) { Owner = this };
-            var sf = search;
-            sf.Show();
+            search.Show();
         }
 
         private void MassEditToolStripMenuItemClick(object sender, EventArgs e)
         {
             var massedit = new MassEdit { Owner = this };
-            var sf = massedit;
-            sf.ShowDialog();
-            sf.Dispose();
+            massedit.ShowDialog();
+            massedit.Dispose();
         }
 
         private void MainWindowsDragEnter(object sender, DragEventArgs e)
