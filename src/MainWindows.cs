@@ -67,7 +67,7 @@ namespace ShineTables.Forms
 
             foreach (var table in this.StTable.Tables)
             {
-            this.tabs.TabPages.Add(table.Name, table.Name);
+                this.tabs.TabPages.Add(table.Name, table.Name);
                 this.tabs.Dock = DockStyle.Fill;
 
                 // Grid 
